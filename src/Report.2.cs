@@ -4,6 +4,22 @@ namespace Reports
     {
         public partial class AccountingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
+            public AccountingOptionsEntityDataSource() :
+                    base("97139572-c57e-4b31-a0b5-e00701ef8237.AccountingOptionsEntity", "AccountingOptionsEntity", "AccountingOptionsEntity", null)
+            {
+            }
+
+            /// <summary>
+            /// The parent settings row, through the relation "AccountingOptionsEntity".
+            /// </summary>
+            public virtual ParentAccountingOptionsEntityRelation AccountingOptionsEntity
+            {
+                get
+                {
+                    return new ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity"));
+                }
+            }
+
             /// <summary>
             /// The indexer key keeps the dotted path of the settings field
             /// ("ConsultationOptions.PeriodConsultationFilter"), while the property name uses

@@ -2,17 +2,34 @@ namespace Reports {
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using EBP.Framework.Windows.Report;
+    using PRIVIVAN.Framework.Windows.Report;
     using Reports;
-    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
 
     
-    public partial class Report : EBP.Framework.Windows.Report.BandReport {
+    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+        
+        public AccountingOptionsEntityDataSource AccountingOptionsEntity;
+        
+        public AccountDataSource Account;
+        
+        public ThirdDataSource Third;
+        
+        public Report() {
+            this.AccountingOptionsEntity = new AccountingOptionsEntityDataSource();
+            this.Dictionary.DataSources.Add(this.AccountingOptionsEntity);
+            this.Account = new AccountDataSource();
+            this.Dictionary.DataSources.Add(this.Account);
+            this.Third = new ThirdDataSource();
+            this.Dictionary.DataSources.Add(this.Third);
+        }
         
         public partial class ParentAccountingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow {
+            
+            public ParentAccountingOptionsEntityRelation(System.Data.DataRow dataRow) : 
+                    base(dataRow) {
+            }
             
             /// <summary>
             /// # Entity: FormatOptions- Database column: ExchangeLotMaximumCount- database type: System.Int32- max length: 1
