@@ -13,7 +13,7 @@ namespace Example
     {
         public static void Main(string[] args)
         {
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             var data = new DataSet();
             data.ReadXml(args[0]);
             var report = new Reports.Report();
