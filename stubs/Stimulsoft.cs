@@ -121,7 +121,7 @@ namespace Stimulsoft.Report.Dictionary
 
         private DataRow Row => Position >= 0 && Position < Count ? Table.Rows[Position] : null;
 
-        /// <summary>The current row's cell; null where there is no row.</summary>
+        /// <summary>The current row's cell; null where there is no row or no such column.</summary>
         public object this[string columnName] => new StiDataRow(Row)[columnName];
 
         /// <summary>The current row's parent row through the data's relation of that name, or null.</summary>
@@ -140,7 +140,7 @@ namespace Stimulsoft.Report.Dictionary
             this.row = row;
         }
 
-        /// <summary>The row's cell; null for a missing row.</summary>
-        public object this[string columnName] => row?[columnName];
+        /// <summary>The row's cell; null for a missing row or a column that its table lacks.</summary>
+        public object this[string columnName] => row != null && row.Table.Columns.Contains(columnName) ? row[columnName] : null;
     }
 }

@@ -76,6 +76,7 @@ namespace Reports.Tests
 
             Assert.Equal("401000", report.Account.AccountNumber);
             Assert.Equal("Suppliers", report.Account.NotesClear);
+            Assert.Null(report.Account.Notes);
         }
 
         [Fact]
