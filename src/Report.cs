@@ -3,7 +3,6 @@ namespace Reports {
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using PRIVIVAN.Framework.Windows.Report;
-    using Reports;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
 
